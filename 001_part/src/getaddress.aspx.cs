@@ -33,8 +33,8 @@ public partial class GetAddress : System.Web.UI.Page
                         {
                             // Each candidate path is checked against its archive folder so that
                             // ".." in the id cannot reach files outside that folder.
-                            if (IsWithinDir(dr["fldDir"].ToString(), dr["fldDir"].ToString() + "\\" + id + ".WAV")
-                                && File.Exists(dr["fldDir"].ToString() + "\\" + id + ".WAV"))
+                            if (IsWithinDir(dr["fldDir"].ToString(), dr["fldDir"].ToString() + Path.DirectorySeparatorChar + id + ".WAV")
+                                && File.Exists(dr["fldDir"].ToString() + Path.DirectorySeparatorChar + id + ".WAV"))
                             {
                                 VoiceDir = dr["fldDir"].ToString() + "\\" + id + ".WAV";
                                 break;
@@ -45,10 +45,10 @@ public partial class GetAddress : System.Web.UI.Page
                                 // last 36 characters naming the file.
                                 String subDir = id.Substring(0, id.IndexOf('\\'));
                                 String fileName = id.Substring(id.Length - 36);
-                                foreach (String dir in Directory.GetDirectories(dr["fldDir"].ToString() + "\\" + subDir))
+                                foreach (String dir in Directory.GetDirectories(dr["fldDir"].ToString() + Path.DirectorySeparatorChar + subDir))
                                 {
-                                    if (IsWithinDir(dr["fldDir"].ToString(), dir + "\\" + fileName + ".WAV")
-                                        && File.Exists(dir + "\\" + fileName + ".WAV"))
+                                    if (IsWithinDir(dr["fldDir"].ToString(), dir + Path.DirectorySeparatorChar + fileName + ".WAV")
+                                        && File.Exists(dir + Path.DirectorySeparatorChar + fileName + ".WAV"))
                                     {
                                         VoiceDir = dir + "\\" + fileName + ".WAV";
                                         break;
@@ -75,7 +75,7 @@ public partial class GetAddress : System.Web.UI.Page
         {
             // The trailing separator keeps a sibling such as C:\voice2 from matching the root
             // C:\voice.
-            String root = Path.GetFullPath(baseDir).TrimEnd('\\', '/') + "\\";
+            String root = Path.GetFullPath(baseDir).TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
             return Path.GetFullPath(path).StartsWith(root, StringComparison.OrdinalIgnoreCase);
         }
         catch (Exception)

@@ -8,9 +8,7 @@ using System.Data;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-using Valdalor.Base.Web;
 using Valdalor.Base.WinUI;
-using Valdalor.Base.Data;
 
 using DevExpress.XtraEditors;
 

@@ -1,0 +1,11 @@
+<%@ Page Language="C#" AutoEventWireup="true" Inherits="_Default" %>
+<!DOCTYPE html>
+<html>
+<head><title>录音 <%: pram %></title></head>
+<body>
+    <form id="form1" runat="server">
+        <p>录音：<%: pram %></p>
+        <audio controls="controls" src="getaddress.aspx?id=<%: Server.UrlEncode(pram) %>"></audio>
+    </form>
+</body>
+</html>
