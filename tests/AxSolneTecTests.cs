@@ -11,8 +11,7 @@ namespace VoicePlatform.Tests
         public void CallWithoutTheControlThrowsNamingTheMethod()
         {
             AxSolneTec control = new AxSolneTec();
-            int result;
-            AxHost.InvalidActiveXStateException thrown = Assert.Throws<AxHost.InvalidActiveXStateException>(delegate { result = control.AcsSetTimer(0, 1000); });
+            AxHost.InvalidActiveXStateException thrown = Assert.Throws<AxHost.InvalidActiveXStateException>(delegate { control.AcsSetTimer(0, 1000); });
             StringAssert.Contains("AcsSetTimer", thrown.ToString());
         }
     }
