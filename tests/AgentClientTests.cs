@@ -211,6 +211,7 @@ namespace VoicePlatform.Tests
         {
             StartService();
             server.Call(1, "13800138000");
+            Ui.Pump(300); // the client reads each frame on its own
             server.Call(1, "02188886666");
             Ui.WaitFor(delegate { return Calls().Rows.Count == 1; }, "the first call");
             Assert.AreEqual(1, Calls().Rows.Count, "one row a second");

@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="_Default" %>
 <!DOCTYPE html>
 <html>
-<head><title>录音 <%: pram %></title></head>
+<head><meta charset="utf-8" /><title>录音 <%: pram %></title></head>
 <body>
     <form id="form1" runat="server">
         <p>录音：<%: pram %></p>

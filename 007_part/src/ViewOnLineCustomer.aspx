@@ -1,7 +1,7 @@
 <%@ Page Language="C#" AutoEventWireup="true" Inherits="ViewOnLineCustomer" %>
 <!DOCTYPE html>
 <html>
-<head><title>语音服务器状态</title></head>
+<head><meta charset="utf-8" /><title>语音服务器状态</title></head>
 <body>
     <form id="form1" runat="server">
         <p>语音服务器：<%= ServerStart == 1 ? "正在运行" : "没有运行" %></p>

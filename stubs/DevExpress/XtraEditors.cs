@@ -44,8 +44,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTextEdit : ISupportInitialize
     {
         private readonly TextBoxBase owner;
-        public readonly FormatInfo DisplayFormat = new FormatInfo();
-        public readonly FormatInfo EditFormat = new FormatInfo();
 
         internal RepositoryItemTextEdit(TextBoxBase owner) { this.owner = owner; }
 
