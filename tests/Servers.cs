@@ -47,11 +47,9 @@ namespace VoicePlatform.Tests
             get { lock (frames) { return frames.ToArray(); } }
         }
 
-        public string WaitFor(string prefix)
+        public void WaitFor(string prefix)
         {
-            string found = null;
-            Ui.WaitFor(delegate { found = Array.Find(Frames, delegate(string f) { return f.StartsWith(prefix); }); return found != null; }, "frame " + prefix);
-            return found;
+            Ui.WaitForStart(delegate { return Frames; }, prefix);
         }
     }
 
@@ -88,11 +86,9 @@ namespace VoicePlatform.Tests
             get { lock (lines) { return lines.ToArray(); } }
         }
 
-        public string WaitLine(string start)
+        public void WaitLine(string start)
         {
-            string found = null;
-            Ui.WaitFor(delegate { found = Array.Find(Lines, delegate(string l) { return l.StartsWith(start); }); return found != null; }, "stand-in line " + start);
-            return found;
+            Ui.WaitForStart(delegate { return Lines; }, start);
         }
 
         /// <summary>

@@ -26,6 +26,14 @@ namespace VoicePlatform.Tests
             }
         }
 
+        /// <summary>
+        /// Waits until one of the lines starts with start.
+        /// </summary>
+        public static void WaitForStart(Func<string[]> lines, string start)
+        {
+            WaitFor(delegate { return Array.Exists(lines(), delegate(string l) { return l.StartsWith(start); }); }, "a line starting " + start);
+        }
+
         public static void Pump(int milliseconds)
         {
             DateTime until = DateTime.Now.AddMilliseconds(milliseconds);
