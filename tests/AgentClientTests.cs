@@ -293,7 +293,6 @@ namespace VoicePlatform.Tests
                 DataGridView grid = Ui.Get<DataGridView>(dialog, "esGrid1");
                 Assert.AreEqual(1, grid.Rows.Count);
                 Assert.AreEqual("李四", grid.Rows[0].Cells[1].Value);
-                Focus(grid, "2");
                 Ui.Click(dialog, "esButton3");
                 other.Reader.WaitFor("SHOW|8001|");
 

@@ -85,11 +85,19 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DrawFocusRectStyle FocusRectStyle;
 
         /// <summary>
-        /// The index of the grid's current row, or int.MinValue when no row has the focus.
+        /// The index of the grid's current row, else the first row when the grid has rows (as the
+        /// DevExpress grid focuses it), or int.MinValue when the grid has none.
         /// </summary>
         public int FocusedRowHandle
         {
-            get { return GridControl != null && GridControl.CurrentRow != null ? GridControl.CurrentRow.Index : int.MinValue; }
+            get
+            {
+                if (GridControl == null || GridControl.Rows.Count == 0)
+                {
+                    return int.MinValue;
+                }
+                return GridControl.CurrentRow != null ? GridControl.CurrentRow.Index : 0;
+            }
         }
 
         /// <summary>
