@@ -36,6 +36,11 @@ namespace VoicePlatform.Tests
             Directory.CreateDirectory(Path.Combine(site, "archive/sub/day1"));
             File.WriteAllText(Path.Combine(site, "archive/test-recording.WAV"), "direct");
             File.WriteAllText(Path.Combine(site, "archive/sub/day1/" + FileId + ".WAV"), "in subfolder");
+            // A second archive folder after the first, holding the same recording.
+            Directory.CreateDirectory(Path.Combine(site, "archive2/sub/day2"));
+            File.WriteAllText(Path.Combine(site, "archive2/sub/day2/" + FileId + ".WAV"), "second folder");
+            File.WriteAllText(Path.Combine(site, "VoiceDS.Xml"), File.ReadAllText(Path.Combine(Paths.Root, "web/VoiceDS.Xml"))
+                .Replace("</VoiceDS>", "<esVoice_HistoryDir><fldDir>archive2</fldDir></esVoice_HistoryDir></VoiceDS>"));
             Host("start " + Path.Combine(site, "web") + " " + Port);
         }
 
@@ -45,6 +50,8 @@ namespace VoicePlatform.Tests
             Host("stop " + Port);
             File.Delete(Path.Combine(site, "archive/test-recording.WAV"));
             Directory.Delete(Path.Combine(site, "archive/sub"), true);
+            Directory.Delete(Path.Combine(site, "archive2"), true);
+            File.Copy(Path.Combine(Paths.Root, "web/VoiceDS.Xml"), Path.Combine(site, "VoiceDS.Xml"), true);
         }
 
         static HttpWebResponse Request(string page, string form = null)
@@ -87,6 +94,8 @@ namespace VoicePlatform.Tests
             string age = File.ReadAllText(Path.Combine(site, "web/voice/age.wav"));
             Assert.AreEqual(age, Get("getaddress.aspx"));
             Assert.AreEqual(age, Get("getaddress.aspx?id=" + Uri.EscapeDataString("sub\\" + FileId.Replace('0', 'f'))));
+            Assert.AreEqual(age, Get("getaddress.aspx?id=no-such-recording"));
+            Assert.AreEqual(age, Get("getaddress.aspx?id=" + Uri.EscapeDataString("nosub\\" + FileId)));
         }
 
         [Test]

@@ -39,20 +39,32 @@ public partial class GetAddress : System.Web.UI.Page
                                 VoiceDir = dr["fldDir"].ToString() + "\\" + id + ".WAV";
                                 break;
                             }
-                            else
+                            else if (id.IndexOf('\\') >= 0 && id.Length >= 36)
                             {
                                 // The subfolder search expects the id as "subfolder\...", with its
-                                // last 36 characters naming the file.
+                                // last 36 characters naming the file; other ids are only looked up
+                                // directly.
                                 String subDir = id.Substring(0, id.IndexOf('\\'));
                                 String fileName = id.Substring(id.Length - 36);
+                                if (!Directory.Exists(dr["fldDir"].ToString() + Path.DirectorySeparatorChar + subDir))
+                                {
+                                    continue;
+                                }
+                                bool found = false;
                                 foreach (String dir in Directory.GetDirectories(dr["fldDir"].ToString() + Path.DirectorySeparatorChar + subDir))
                                 {
                                     if (IsWithinDir(dr["fldDir"].ToString(), dir + Path.DirectorySeparatorChar + fileName + ".WAV")
                                         && File.Exists(dir + Path.DirectorySeparatorChar + fileName + ".WAV"))
                                     {
                                         VoiceDir = dir + "\\" + fileName + ".WAV";
+                                        found = true;
                                         break;
                                     }
+                                }
+                                // The first archive folder that holds the recording wins.
+                                if (found)
+                                {
+                                    break;
                                 }
                             }
 
