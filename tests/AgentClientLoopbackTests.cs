@@ -39,10 +39,11 @@ namespace VoicePlatform.Tests
         }
 
         [Test]
-        public void RepeatOfAQueuedCallIsDropped()
+        public void MalformedOrRepeatedQueuedCallIsDropped()
         {
             Timer drain = Ui.Get<Timer>(client, "timer1");
             drain.Stop();
+            server.Send("SHOW|01012345678");
             string call = "SHOW|13800138000|" + Guid.NewGuid();
             server.Send(call);
             server.Send(call);

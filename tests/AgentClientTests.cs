@@ -193,6 +193,21 @@ namespace VoicePlatform.Tests
         }
 
         [Test]
+        public void StartAfterPauseReplacesTheConnection()
+        {
+            StartService();
+            Ui.Click(client, "esButton2");
+            server.WaitLine("< PAUSE|1||");
+            Thread paused = Ui.Get<Thread>(client, "mSocketThread");
+            StartService();
+            Ui.WaitFor(delegate { return !paused.IsAlive; }, "the paused connection's reader to end");
+            Ui.Pump(300);
+            Assert.IsTrue(Enabled("esButton2"), "the new connection keeps running");
+            server.Call(1, "13800138000");
+            Ui.WaitFor(delegate { return Calls().Rows.Count == 1; }, "a call on the new connection");
+        }
+
+        [Test]
         public void ClosingAsksFirstThenStops()
         {
             StartService();

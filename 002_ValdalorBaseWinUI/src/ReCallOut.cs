@@ -135,6 +135,7 @@ namespace Valdalor.Base.WinUI
             {
                 MessageBox.Show("座席没有登录,不能进行外部转接！");
                 this.Close();
+                return;
             }
             VoiceClientSetup.SreCallOut = this;
         }
@@ -150,7 +151,7 @@ namespace Valdalor.Base.WinUI
                 return;
             }
             // Mobile: 11 digits starting with 1.
-            string jiance1 = "^1[3,5,8]\\d{9}$";//手机
+            string jiance1 = "^1[358]\\d{9}$";//手机
             // Landline: an optional 3-digit area code starting with 0 plus 8 digits, or an
             // optional 4-digit one plus 7 digits, e.g. "01012345678" or "12345678".
             string jiance2 = @"(^(0\d{2})?\d{8}$)|(^(0\d{3})?\d{7}$)";//固定语音

@@ -275,7 +275,7 @@ namespace Valdalor.Base.WinUI
             // esGridColumn2
             // 
             this.esGridColumn2.Caption = "来电时间";
-            this.esGridColumn2.DisplayFormat.FormatString = "HH:m";
+            this.esGridColumn2.DisplayFormat.FormatString = "HH:mm";
             this.esGridColumn2.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
             this.esGridColumn2.FieldName = "time";
             this.esGridColumn2.Name = "esGridColumn2";

@@ -89,8 +89,14 @@ namespace Valdalor.Base.WinUI
         private void esButton1_Click(object sender, EventArgs e)
         {
             // Clearing the client makes fnDoSend open a new TCP connection and start a new reader
-            // thread on every start click, even after a pause.
+            // thread on every start click, even after a pause. The old connection is closed, which
+            // ends its reader thread.
+            TcpClient oldClient = VoiceService.MyClient;
             VoiceService.MyClient = null;//保证每个点击都是开启链接
+            if (oldClient != null)
+            {
+                oldClient.Close();
+            }
             if(!fnDoCheck())
                 return;
             // Only CONN is sent here; the buttons switch to the running state when the server
@@ -278,20 +284,26 @@ namespace Valdalor.Base.WinUI
         {
             try
             {
-                if (mHaveMesg.Count > 0)
+                // The socket thread adds to the queue, so it is read under its lock.
+                lock (mHaveMesg)
                 {
-                    // One queued number is taken per tick (1000 ms), so at most one row is added
-                    // per second and its time is when it is dequeued, not when it arrived.
-                    string[] s = mHaveMesg[0].Split('|');
-                    string mes = s[1];
-                    Guid mGuid = GuidHelper.CGuid(s[2].Trim());
+                    if (mHaveMesg.Count > 0)
+                    {
+                        // One queued number is taken per tick (1000 ms), so at most one row is
+                        // added per second and its time is when it is dequeued, not when it
+                        // arrived. It leaves the queue before it is parsed, so a malformed line
+                        // cannot hold up the ones behind it.
+                        string[] s = mHaveMesg[0].Split('|');
+                        mHaveMesg.RemoveAt(0);
+                        string mes = s[1];
+                        Guid mGuid = GuidHelper.CGuid(s[2].Trim());
 
-                    mHaveMesg.RemoveAt(0);
-                    DataRow nr = mListDT.NewRow();
-                    nr["phone"] = mes;
-                    nr["guid"] = mGuid;
-                    nr["time"] = DateTime.Now;
-                    mListDT.Rows.Add(nr);
+                        DataRow nr = mListDT.NewRow();
+                        nr["phone"] = mes;
+                        nr["guid"] = mGuid;
+                        nr["time"] = DateTime.Now;
+                        mListDT.Rows.Add(nr);
+                    }
                 }
             }
             catch { }
@@ -306,6 +318,9 @@ namespace Valdalor.Base.WinUI
             Byte[] mRecByte = new Byte[102400];
             string mRecStr = string.Empty;
             bool mIsLoop = true;
+            // The connection this thread reads; once a new start has replaced it, the thread ends
+            // without resetting the new one.
+            TcpClient mClient = VoiceService.MyClient;
 
             try
             {
@@ -316,11 +331,14 @@ namespace Valdalor.Base.WinUI
                         ///以下为连接服务器之后，服务器与客户端的通讯处理部分
                         SetThreadCtlAttHander setThread = null;
                         int numberOfBytesRead = 0;
-                        numberOfBytesRead = VoiceService.MyStrm.Read(mRecByte, 0, mRecByte.Length);
+                        numberOfBytesRead = mClient.GetStream().Read(mRecByte, 0, mRecByte.Length);
                         // Read returns 0 only when the server has closed the connection.
                         if (numberOfBytesRead == 0)//服务器已断开连接
                         {
-                            fnStopClear();
+                            if (VoiceService.MyClient == mClient)
+                            {
+                                fnStopClear();
+                            }
                             break;
                         }
                         mRecStr = Encoding.UTF8.GetString(mRecByte, 0, numberOfBytesRead).Trim();
@@ -329,9 +347,12 @@ namespace Valdalor.Base.WinUI
                         {
                             // Exact duplicates of a queued SHOW line are dropped; timer1_Tick
                             // expects the form SHOW|phone|guid.
-                            if (!mHaveMesg.Contains(mRecStr))
+                            lock (mHaveMesg)
                             {
-                                mHaveMesg.Add(mRecStr);
+                                if (!mHaveMesg.Contains(mRecStr))
+                                {
+                                    mHaveMesg.Add(mRecStr);
+                                }
                             }
                         }
                         else if (tokens[0] == "TRUE") //显示转移成功信息
@@ -339,13 +360,20 @@ namespace Valdalor.Base.WinUI
                             // Uses the static SreCallInfo dialog, which this form never assigns;
                             // it has to be set before a TRUE reply arrives.
                             MessageBox.Show("已经成功转移到［" + tokens[1] + "］号座席" + tokens[2] + "接听");
-                            SreCallInfo.IsOk = true;
-                            SreCallInfo.Close();
+                            // The dialogs belong to the UI thread, so they are changed and closed
+                            // through Invoke.
+                            setThread = new SetThreadCtlAttHander(delegate
+                            {
+                                SreCallInfo.IsOk = true;
+                                SreCallInfo.Close();
+                            });
+                            this.Invoke(setThread);
                         }
                         else if (tokens[0] == "BUSY") //转坐席用 告诉客服被摘机不能转了 
                         {
                             MessageBox.Show(tokens[1].ToString());
-                            SreCallInfo.LabelVisible = false;
+                            setThread = new SetThreadCtlAttHander(delegate { SreCallInfo.LabelVisible = false; });
+                            this.Invoke(setThread);
                         }
                         else if (tokens[0] == "OUTSIDEBUSY") //外呼用 被叫占线
                         {
@@ -355,8 +383,12 @@ namespace Valdalor.Base.WinUI
                         else if (tokens[0] == "OUTSIDETRUE") //外呼 坐席成功为外呼
                         {
                             MessageBox.Show(tokens[1].ToString());
-                            SreCallOut.bz = true;
-                            SreCallOut.Close();
+                            setThread = new SetThreadCtlAttHander(delegate
+                            {
+                                SreCallOut.bz = true;
+                                SreCallOut.Close();
+                            });
+                            this.Invoke(setThread);
                         }
                         else if (tokens[0] == "HANGRESULT") //外呼用 挂机返回的提示 HANGRESULT|-6|您已挂机！
                         {
@@ -410,7 +442,10 @@ namespace Valdalor.Base.WinUI
             }
             catch (Exception)
             {
-                fnStopClear();
+                if (VoiceService.MyClient == mClient)
+                {
+                    fnStopClear();
+                }
             }
         }
         #endregion
@@ -433,13 +468,12 @@ namespace Valdalor.Base.WinUI
         private void esButton5_Click(object sender, EventArgs e)
         {
             string phone = comboBoxEdit8.Text.Trim();
-            // "#57#" is the only input allowed to contain non-digits; char.IsNumber also accepts
-            // non-ASCII digits.
+            // "#57#" is the only input allowed to contain anything but the ASCII digits 0-9.
             if (!phone.Equals("#57#"))
             {
                 for (int i = 0; i < phone.Length; i++)
                 {
-                    if (!char.IsNumber(phone, i))
+                    if (phone[i] < '0' || phone[i] > '9')
                     {
                         MessageBox.Show("请输入正确的电话号码！");
                         comboBoxEdit8.Text = "";

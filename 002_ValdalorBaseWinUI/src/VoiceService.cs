@@ -532,11 +532,11 @@ namespace Valdalor.Base.WinUI
             strOutput = System.Text.RegularExpressions.Regex.Replace(strHtml, "<script[^>]*?>.*?</script>", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
             // Removes everything from a '<' to the next '>', and the span may cross line breaks
             // after its first character. "a<b>c</b>" becomes "ac", but plain text such as "1 < 2 >
-            // 0" also loses everything between the signs. A lone '<' with no later '>' is kept.
+            // 0" also loses everything between the signs. A lone '<' or '>' is removed at the end.
             strOutput = System.Text.RegularExpressions.Regex.Replace(strOutput, "<(.[^>]*)>", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
             // A CR or LF followed by at least one whitespace character is removed together with
-            // that whitespace: "a\r\n  b" becomes "ab". A line break followed directly by text, as
-            // in "a\nb", is left as it is.
+            // that whitespace: "a\r\n  b" becomes "ab". A lone LF followed directly by text, as in
+            // "a\nb", is left as it is; a CRLF is removed at the end.
             strOutput = System.Text.RegularExpressions.Regex.Replace(strOutput, "([\\r\\n])[\\s]+", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
             // Leftover comment closers are dropped first. Then any remaining opener removes the
             // rest of its line, since '.' stops at a line break.
@@ -557,9 +557,9 @@ namespace Valdalor.Base.WinUI
             // characters are lost.
             strOutput = System.Text.RegularExpressions.Regex.Replace(strOutput, "&#(\\d+);", "", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
 
-            strOutput.Replace("<", "");
-            strOutput.Replace(">", "");
-            strOutput.Replace("\r\n", "");
+            strOutput = strOutput.Replace("<", "");
+            strOutput = strOutput.Replace(">", "");
+            strOutput = strOutput.Replace("\r\n", "");
 
             return strOutput;
         }
