@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Net;
 using System.Windows.Forms;
 using AppVoiceServer;
 using NUnit.Framework;
@@ -89,6 +90,37 @@ namespace VoicePlatform.Tests
             Assert.Less(time.ElapsedMilliseconds, 20000);
             Assert.AreEqual(0, Directory.GetFiles(temp).Length);
             Assert.IsFalse(File.Exists(Path.Combine(Paths.Bin, "AppVoiceUpdater.started")));
+        }
+
+        [Test]
+        public void DownUpdateStopsAtAFailedDownloadAndStartsNoUpdater()
+        {
+            string ver = Path.Combine(update, "ver/test-2");
+            Directory.CreateDirectory(ver);
+            // Listed by the service, but nginx answers 404 for it.
+            Process.Start("ln", "-s /nonexistent " + Path.Combine(ver, "missing.dat")).WaitForExit();
+            // An updater left beside the program by an earlier update.
+            File.Copy(Path.Combine(update, "ver/2.0/AppVoiceUpdater.exe"), Path.Combine(Paths.Bin, "AppVoiceUpdater.exe"), true);
+            Delete(Path.Combine(Paths.Bin, "AppVoiceUpdater.started"));
+            IWebProxy proxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + UpdatePort);
+            DownUpdate dialog = new DownUpdate("test-2");
+            try
+            {
+                dialog.Show();
+                ListBox list = Ui.Get<ListBox>(dialog, "listBox1");
+                Ui.WaitFor(delegate { return list.Items[list.Items.Count - 1].ToString().StartsWith("下载最新版本失败"); }, "the failure", 20000);
+                Ui.Pump(500);
+                Assert.IsTrue(dialog.Visible, "the failure stays in view");
+                Assert.IsFalse(File.Exists(Path.Combine(Paths.Bin, "AppVoiceUpdater.started")));
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = proxy;
+                dialog.Close();
+                dialog.Dispose();
+                Directory.Delete(ver, true);
+            }
         }
 
         [Test]

@@ -92,9 +92,9 @@ namespace AppVoiceServer
             iniConfigParam.cfg_thunklog = buffer.ToString();
 
             iniFile.GetFileString("ConfigInfo", "UseISDN", "", buffer, 256);
-            // Convert.ToInt32 throws on an empty or non-numeric value, so a missing UseISDN key
-            // stops the whole load, unlike the GetFileInt keys that fall back to defaults.
-            iniConfigParam.cfg_UseISDN = Convert.ToInt32(buffer.ToString());
+            // An empty or non-numeric value gives 0, as a missing GetFileInt key falls back to its
+            // default.
+            int.TryParse(buffer.ToString(), out iniConfigParam.cfg_UseISDN);
 
             iniFile.GetFileString("ConfigInfo", "CallingTel", "", buffer, 256);
             iniConfigParam.cfg_CallingTel = buffer.ToString();
@@ -179,7 +179,7 @@ namespace AppVoiceServer
             pParam_Analog->m_u16BusyTone0_FreqIndexMask = (ushort)value;
 
             value = iniFile.GetFileInt("BusyTone0", "On_Time", 1000);
-            if (value < 100 || value > 5000) return -8;
+            if (value < 100 || value > 5000) return -9;
             pParam_Analog->m_u16BusyTone0_On_Time = (ushort)value;
 
             value = iniFile.GetFileInt("BusyTone0", "Off_Time", 4000);
@@ -196,7 +196,7 @@ namespace AppVoiceServer
             pParam_Analog->m_u16BusyTone1_FreqIndexMask = (ushort)value;
 
             value = iniFile.GetFileInt("BusyTone1", "On_Time", 1000);
-            if (value < 100 || value > 5000) return -8;
+            if (value < 100 || value > 5000) return -9;
             pParam_Analog->m_u16BusyTone1_On_Time = (ushort)value;
 
             value = iniFile.GetFileInt("BusyTone1", "Off_Time", 4000);
@@ -213,7 +213,7 @@ namespace AppVoiceServer
             pParam_Analog->m_u16BusyTone2_FreqIndexMask = (ushort)value;
 
             value = iniFile.GetFileInt("BusyTone2", "On_Time", 1000);
-            if (value < 100 || value > 5000) return -8;
+            if (value < 100 || value > 5000) return -9;
             pParam_Analog->m_u16BusyTone2_On_Time = (ushort)value;
 
             value = iniFile.GetFileInt("BusyTone2", "Off_Time", 4000);

@@ -65,9 +65,16 @@ namespace AppVoiceServer {
                     client.CachePolicy = new System.Net.Cache.RequestCachePolicy(System.Net.Cache.RequestCacheLevel.NoCacheNoStore);
                     Uri uri = new Uri("http://voice.updates.example/ver/" + ver + "/" + fileName);
                     client.DownloadProgressChanged += new DownloadProgressChangedEventHandler(client_DownloadProgressChanged);
+                    Exception error = null;
+                    bool completed = false;
+                    client.DownloadFileCompleted += (s, args) => { error = args.Error; completed = true; };
                     client.DownloadFileAsync(uri, tempPath + fileName);
-                    while (client.IsBusy) {
+                    while (client.IsBusy || !completed) {
                         Thread.Sleep(100);
+                    }
+                    // A failed download ends the work, so the update is not started.
+                    if (error != null) {
+                        throw error;
                     }
                 }
             }
@@ -85,6 +92,12 @@ namespace AppVoiceServer {
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
+            // A failure is shown and the dialog stays open; no updater is started.
+            if (e.Error != null) {
+                listBox1.Items.Add("下载最新版本失败：" + e.Error.Message);
+                mCanClose = true;
+                return;
+            }
             listBox1.Items.Add("下载最新版本完成…");
             if (tempPath.Length > 0) {
                 if (File.Exists(tempPath + "AppVoiceUpdater.exe")) {

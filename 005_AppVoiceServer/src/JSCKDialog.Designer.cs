@@ -12,11 +12,12 @@ namespace AppVoiceServer {
 
         public JSCKDialog() {
             InitializeComponent();
+            // Masked from the start, so IsCheck set before the dialog shows still holds.
+            textBox1.PasswordChar = '*';
         }
 
         private void JSCKDialog_Load(object sender, EventArgs e) {
             textBox1.Focus();
-            textBox1.PasswordChar = '*';
         }
 
         /// <summary>
@@ -73,9 +74,7 @@ namespace AppVoiceServer {
                 return !(textBox1.PasswordChar == '*');
             }
             set {
-                if (value) {
-                    textBox1.PasswordChar = '\0';
-                }
+                textBox1.PasswordChar = value ? '\0' : '*';
             }
         }
 

@@ -183,18 +183,27 @@ namespace AppVoiceServer
                         byte b0 = b[index];
                         byte b1 = b[index + 1];
 
-                        // Row and cell offset. Example: bytes B0 A1 give 0*94 + 1 = 1, doubled to
-                        // table offset 2.
-                        uint wei = ((uint)b0 - 0xB0) * 94 + ((uint)b1 - 0xA0);
-                        wei *= 2;
-                        uint low = tabBuf[wei];
-                        uint high = (uint)tabBuf[wei + 1];
-                        // Table entries are little-endian 16-bit values.
-                        uint value = (high << 8) | low;
+                        // Symbols (lead bytes 0xA1..0xAF) and trail bytes below 0xA1 lie outside
+                        // the table and play the fallback clip.
+                        if (b0 < 0xB0 || b1 < 0xA1)
+                        {
+                            leIndex = MAX_INDEX;
+                        }
+                        else
+                        {
+                            // Row and cell offset. Example: bytes B0 A1 give 0*94 + 1 = 1, doubled
+                            // to table offset 2.
+                            uint wei = ((uint)b0 - 0xB0) * 94 + ((uint)b1 - 0xA0);
+                            wei *= 2;
+                            uint low = tabBuf[wei];
+                            uint high = (uint)tabBuf[wei + 1];
+                            // Table entries are little-endian 16-bit values.
+                            uint value = (high << 8) | low;
 
-                        // Shifts past the 36 letter and digit clips; an entry above 1296 gives an
-                        // index over MAX_INDEX, which is skipped below.
-                        leIndex = value + 37; //前面加入37个英文字符。
+                            // Shifts past the 36 letter and digit clips; an entry above 1296 gives
+                            // an index over MAX_INDEX, which is skipped below.
+                            leIndex = value + 37; //前面加入37个英文字符。
+                        }
                         ++index;
                     }
                     else //数字、字母等
@@ -206,7 +215,7 @@ namespace AppVoiceServer
                             // '0'..'9' map to 1..10.
                             leIndex = (uint)(ch - '0' + 1);
                         }
-                        else if (ch >= 'A' && ch <= 'z') //把英文转换为小写字母
+                        else if ((ch >= 'A' && ch <= 'Z') || (ch >= 'a' && ch <= 'z')) //把英文转换为小写字母
                         {
                             ch = char.ToLower(ch);
                             // 'a' maps to 11 and 'z' to 36.
@@ -364,8 +373,8 @@ namespace AppVoiceServer
         /// <returns></returns>
         private bool IsChineseChar(byte ci)
         {
-            // A lead byte in 0xA1..0xFE counts as double-byte, but the index formula assumes 0xB0
-            // or above, so lead bytes 0xA1..0xAF underflow and the index is skipped.
+            // A lead byte in 0xA1..0xFE counts as double-byte; PlayText plays the fallback clip for
+            // lead bytes 0xA1..0xAF, which the table does not cover.
             if (ci >= 0xA1 && ci <= 0xFE)
             {
                 return true;

@@ -611,8 +611,8 @@ namespace AppVoiceServer
 
         /// <summary>
         /// Rewrites the string in place. Each byte equal to 1, 2, 4, 7 or 8 is dropped together
-        /// with the byte after it. All other bytes are kept in order and the result is
-        /// re-terminated. The kept bytes pass through an 80-byte scratch buffer.
+        /// with the byte after it, unless that byte is the terminator. All other bytes are kept in
+        /// order and the result is re-terminated. The kept bytes pass through an 80-byte scratch buffer.
         /// </summary>
         public void HandleMultiple(sbyte* IDStr)
         {
@@ -624,7 +624,8 @@ namespace AppVoiceServer
             {
                 if (pSrc[i] == 1 || pSrc[i] == 2 || pSrc[i] == 4 || pSrc[i] == 7 || pSrc[i] == 8)
                 {
-                    i += 2;
+                    // A control byte just before the terminator is dropped alone.
+                    i += pSrc[i + 1] != 0 ? 2 : 1;
                 }
                 else
                 {
@@ -1025,8 +1026,8 @@ namespace AppVoiceServer
 
         /// <summary>
         /// Returns false for an unknown channel before any logging. Sub type 1 channels must appear
-        /// as "ch," in cfg_thunklog. Sub type 7 channels need cfg_UseISDN set to 1. Any channel
-        /// must also be idle by both line state and trunk state.
+        /// as a whole "ch," entry in cfg_thunklog. Sub type 7 channels need cfg_UseISDN set to 1.
+        /// Any channel must also be idle by both line state and trunk state.
         /// </summary>
         public bool ChCanCallOut(int ch)
         {
@@ -1038,7 +1039,7 @@ namespace AppVoiceServer
 
             DJGlobals.TRUNK_STRUCT* pTrunk = fnGetDev(DeviceList[ch]);
             if (DeviceList[ch].m_s16DeviceSub == 1 &&
-                !globals.iniConfigParam.cfg_thunklog.Contains(ch + ","))
+                !("," + globals.iniConfigParam.cfg_thunklog.Replace(" ", "")).Contains("," + ch + ","))
             {
                 return false;
             }
