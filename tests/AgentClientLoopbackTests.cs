@@ -19,7 +19,7 @@ namespace VoicePlatform.Tests
         [SetUp]
         public void StartSignedIn()
         {
-            File.Copy(Path.Combine(Paths.Root, "002_ValdalorBaseWinUI/src/VoiceClientDS.Xml"), Path.Combine(Paths.Bin, "VoiceClientDS.Xml"), true);
+            File.Copy(Path.Combine(Paths.Root, "Valdalor.Base.WinUI/VoiceClientDS.Xml"), Path.Combine(Paths.Bin, "VoiceClientDS.Xml"), true);
             server = new LoopbackServer();
             boxes = new MessageBoxes();
             client = AgentClientTests.Show(new VoiceClientSetup());

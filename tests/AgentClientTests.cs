@@ -35,7 +35,7 @@ namespace VoicePlatform.Tests
         [SetUp]
         public void OpenClient()
         {
-            File.Copy(Path.Combine(Paths.Root, "002_ValdalorBaseWinUI/src/VoiceClientDS.Xml"), settings, true);
+            File.Copy(Path.Combine(Paths.Root, "Valdalor.Base.WinUI/VoiceClientDS.Xml"), settings, true);
             VoiceService.KeyGuid = Guid.Empty;
             boxes = new MessageBoxes();
             client = Show(new VoiceClientSetup());
