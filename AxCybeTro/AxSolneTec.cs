@@ -59,16 +59,14 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsQueryLicense", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsQueryLicense(acsHandle, ref deviceID, ref privateData);
-            return result;
+            return ocx.AcsQueryLicense(acsHandle, ref deviceID, ref privateData);
         }
 
         public virtual int AcsQueryLicenseEx(int acsHandle, int deviceID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsQueryLicenseEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsQueryLicenseEx(acsHandle, deviceID, privateData);
-            return result;
+            return ocx.AcsQueryLicenseEx(acsHandle, deviceID, privateData);
         }
 
         /// <summary>
@@ -79,8 +77,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtxRegister", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtxRegister(acsHandle, s8AppRegName, u8RegType, ref privateData);
-            return result;
+            return ocx.CtxRegister(acsHandle, s8AppRegName, u8RegType, ref privateData);
         }
 
         /// <summary>
@@ -91,8 +88,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtxRegisterEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtxRegisterEx(acsHandle, s8AppRegName, u8RegType, privateData);
-            return result;
+            return ocx.CtxRegisterEx(acsHandle, s8AppRegName, u8RegType, privateData);
         }
 
         /// <summary>
@@ -103,8 +99,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtxLink", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtxLink(acsHandle, ref srcDev, ref dstDev, u8Option, ref privateData);
-            return result;
+            return ocx.CtxLink(acsHandle, ref srcDev, ref dstDev, u8Option, ref privateData);
         }
 
         /// <summary>
@@ -115,8 +110,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtxLinkEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtxLinkEx(acsHandle, srcDev, dstDev, u8Option, privateData);
-            return result;
+            return ocx.CtxLinkEx(acsHandle, srcDev, dstDev, u8Option, privateData);
         }
 
         /// <summary>
@@ -129,8 +123,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtxSendAppData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtxSendAppData(acsHandle, s8SrcAppRegName, s8DstAppRegName, u8AppReqType, ref pData, u32DataSize, u8SrcAppUnitID, u8DstAppUnitID, ref srcDevice, ref privateData);
-            return result;
+            return ocx.CtxSendAppData(acsHandle, s8SrcAppRegName, s8DstAppRegName, u8AppReqType, ref pData, u32DataSize, u8SrcAppUnitID, u8DstAppUnitID, ref srcDevice, ref privateData);
         }
 
         /// <summary>
@@ -141,8 +134,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtxSendAppDataEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtxSendAppDataEx(acsHandle, s8SrcAppRegName, s8DstAppRegName, u8AppReqType, pData, u32DataSize, u8SrcAppUnitID, u8DstAppUnitID, srcDevice, privateData);
-            return result;
+            return ocx.CtxSendAppDataEx(acsHandle, s8SrcAppRegName, s8DstAppRegName, u8AppReqType, pData, u32DataSize, u8SrcAppUnitID, u8DstAppUnitID, srcDevice, privateData);
         }
 
         /// <summary>
@@ -153,16 +145,14 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSendRawFrame", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSendRawFrame(acsHandle, ref deviceID, u16FrameSize, ref pData);
-            return result;
+            return ocx.CtsSendRawFrame(acsHandle, ref deviceID, u16FrameSize, ref pData);
         }
 
         public virtual int CtsSendRawFrameEx(int acsHandle, int deviceID, int u16FrameSize, int pData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSendRawFrameEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSendRawFrameEx(acsHandle, deviceID, u16FrameSize, pData);
-            return result;
+            return ocx.CtsSendRawFrameEx(acsHandle, deviceID, u16FrameSize, pData);
         }
 
         /// <summary>
@@ -173,8 +163,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsJoinTo3GVConf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsJoinTo3GVConf(acsHandle, ref device3GVConfID, ref deviceID, ref input, ref output, u8Visible, ref privateData);
-            return result;
+            return ocx.CtsJoinTo3GVConf(acsHandle, ref device3GVConfID, ref deviceID, ref input, ref output, u8Visible, ref privateData);
         }
 
         /// <summary>
@@ -184,56 +173,49 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsJoinTo3GVConfEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsJoinTo3GVConfEx(acsHandle, device3GVConfID, deviceID, input, output, u8Visible, privateData);
-            return result;
+            return ocx.CtsJoinTo3GVConfEx(acsHandle, device3GVConfID, deviceID, input, output, u8Visible, privateData);
         }
 
         public virtual int CtsLeaveFrom3GVConf(int acsHandle, ref int device3GVConfID, ref int deviceID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsLeaveFrom3GVConf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsLeaveFrom3GVConf(acsHandle, ref device3GVConfID, ref deviceID, ref privateData);
-            return result;
+            return ocx.CtsLeaveFrom3GVConf(acsHandle, ref device3GVConfID, ref deviceID, ref privateData);
         }
 
         public virtual int CtsLeaveFrom3GVConfEx(int acsHandle, int device3GVConfID, int deviceID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsLeaveFrom3GVConfEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsLeaveFrom3GVConfEx(acsHandle, device3GVConfID, deviceID, privateData);
-            return result;
+            return ocx.CtsLeaveFrom3GVConfEx(acsHandle, device3GVConfID, deviceID, privateData);
         }
 
         public virtual int CtsClear3GVConf(int acsHandle, ref int device3GVConfID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsClear3GVConf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsClear3GVConf(acsHandle, ref device3GVConfID, ref privateData);
-            return result;
+            return ocx.CtsClear3GVConf(acsHandle, ref device3GVConfID, ref privateData);
         }
 
         public virtual int CtsClear3GVConfEx(int acsHandle, int device3GVConfID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsClear3GVConfEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsClear3GVConfEx(acsHandle, device3GVConfID, privateData);
-            return result;
+            return ocx.CtsClear3GVConfEx(acsHandle, device3GVConfID, privateData);
         }
 
         public virtual int CtsGetLayout(int acsHandle, ref int device3GVConfID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsGetLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsGetLayout(acsHandle, ref device3GVConfID, ref privateData);
-            return result;
+            return ocx.CtsGetLayout(acsHandle, ref device3GVConfID, ref privateData);
         }
 
         public virtual int CtsGetLayoutEx(int acsHandle, int device3GVConfID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsGetLayoutEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsGetLayoutEx(acsHandle, device3GVConfID, privateData);
-            return result;
+            return ocx.CtsGetLayoutEx(acsHandle, device3GVConfID, privateData);
         }
 
         /// <summary>
@@ -243,48 +225,42 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSetLayout", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSetLayout(acsHandle, ref device3GVConfID, ref layoutList, ref privateData);
-            return result;
+            return ocx.CtsSetLayout(acsHandle, ref device3GVConfID, ref layoutList, ref privateData);
         }
 
         public virtual int CtsSetLayoutEx(int acsHandle, int device3GVConfID, int layoutList, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSetLayoutEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSetLayoutEx(acsHandle, device3GVConfID, layoutList, privateData);
-            return result;
+            return ocx.CtsSetLayoutEx(acsHandle, device3GVConfID, layoutList, privateData);
         }
 
         public virtual int CtsGetVisibleList(int acsHandle, ref int device3GVConfID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsGetVisibleList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsGetVisibleList(acsHandle, ref device3GVConfID, ref privateData);
-            return result;
+            return ocx.CtsGetVisibleList(acsHandle, ref device3GVConfID, ref privateData);
         }
 
         public virtual int CtsGetVisibleListEx(int acsHandle, int device3GVConfID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsGetVisibleListEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsGetVisibleListEx(acsHandle, device3GVConfID, privateData);
-            return result;
+            return ocx.CtsGetVisibleListEx(acsHandle, device3GVConfID, privateData);
         }
 
         public virtual int CtsSetVisibleList(int acsHandle, ref int device3GVConfID, ref int visableList, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSetVisibleList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSetVisibleList(acsHandle, ref device3GVConfID, ref visableList, ref privateData);
-            return result;
+            return ocx.CtsSetVisibleList(acsHandle, ref device3GVConfID, ref visableList, ref privateData);
         }
 
         public virtual int CtsSetVisibleListEx(int acsHandle, int device3GVConfID, int visableList, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSetVisibleListEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSetVisibleListEx(acsHandle, device3GVConfID, visableList, privateData);
-            return result;
+            return ocx.CtsSetVisibleListEx(acsHandle, device3GVConfID, visableList, privateData);
         }
 
         /// <summary>
@@ -295,8 +271,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsPutTextInPicture", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsPutTextInPicture(acsHandle, s8DstFile, ref paramItem, u32ParamSum, ref privateData);
-            return result;
+            return ocx.CtsPutTextInPicture(acsHandle, s8DstFile, ref paramItem, u32ParamSum, ref privateData);
         }
 
         /// <summary>
@@ -306,24 +281,21 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsPutTextInPictureEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsPutTextInPictureEx(acsHandle, s8DstFile, paramItem, u32ParamSum, privateData);
-            return result;
+            return ocx.CtsPutTextInPictureEx(acsHandle, s8DstFile, paramItem, u32ParamSum, privateData);
         }
 
         public virtual int CtsRestart3GVConf(int acsHandle, ref int device3GVConfID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsRestart3GVConf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsRestart3GVConf(acsHandle, ref device3GVConfID, ref privateData);
-            return result;
+            return ocx.CtsRestart3GVConf(acsHandle, ref device3GVConfID, ref privateData);
         }
 
         public virtual int CtsRestart3GVConfEx(int acsHandle, int device3GVConfID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsRestart3GVConfEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsRestart3GVConfEx(acsHandle, device3GVConfID, privateData);
-            return result;
+            return ocx.CtsRestart3GVConfEx(acsHandle, device3GVConfID, privateData);
         }
 
         /// <summary>
@@ -334,16 +306,14 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsGetRelateMod", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsGetRelateMod(acsHandle, u8ModType, u8UnitID);
-            return result;
+            return ocx.AcsGetRelateMod(acsHandle, u8ModType, u8UnitID);
         }
 
         public virtual int AcsGetRelateModEx(int acsHandle, short u8ModType, short u8UnitID) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsGetRelateModEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsGetRelateModEx(acsHandle, u8ModType, u8UnitID);
-            return result;
+            return ocx.AcsGetRelateModEx(acsHandle, u8ModType, u8UnitID);
         }
 
         /// <summary>
@@ -353,16 +323,14 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsPutUsrEvt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsPutUsrEvt(acsHandle, ref deviceID, ref pUserEvt);
-            return result;
+            return ocx.CtsPutUsrEvt(acsHandle, ref deviceID, ref pUserEvt);
         }
 
         public virtual int CtsPutUsrEvtEx(int acsHandle, int deviceID, int pUserEvt) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsPutUsrEvtEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsPutUsrEvtEx(acsHandle, deviceID, pUserEvt);
-            return result;
+            return ocx.CtsPutUsrEvtEx(acsHandle, deviceID, pUserEvt);
         }
 
         /// <summary>
@@ -373,16 +341,14 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsLinkDeviceEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsLinkDeviceEx(acsHandle, srcDeviceID, destDeviceID, privateData);
-            return result;
+            return ocx.CtsLinkDeviceEx(acsHandle, srcDeviceID, destDeviceID, privateData);
         }
 
         public virtual int CtsUnlinkDeviceEx(int acsHandle, int srcDeviceID, int destDeviceID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsUnlinkDeviceEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsUnlinkDeviceEx(acsHandle, srcDeviceID, destDeviceID, privateData);
-            return result;
+            return ocx.CtsUnlinkDeviceEx(acsHandle, srcDeviceID, destDeviceID, privateData);
         }
 
         /// <summary>
@@ -393,80 +359,70 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsClearCallEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsClearCallEx(acsHandle, deviceID, s32ClearCause, privateData);
-            return result;
+            return ocx.CtsClearCallEx(acsHandle, deviceID, s32ClearCause, privateData);
         }
 
         public virtual int CtsJoinToConfEx(int acsHandle, int confDeviceID, int mediaDeviceID, int confParam, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsJoinToConfEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsJoinToConfEx(acsHandle, confDeviceID, mediaDeviceID, confParam, privateData);
-            return result;
+            return ocx.CtsJoinToConfEx(acsHandle, confDeviceID, mediaDeviceID, confParam, privateData);
         }
 
         public virtual int CtsLeaveFromConfEx(int acsHandle, int confDeviceID, int mediaDeviceID, int confParam, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsLeaveFromConfEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsLeaveFromConfEx(acsHandle, confDeviceID, mediaDeviceID, confParam, privateData);
-            return result;
+            return ocx.CtsLeaveFromConfEx(acsHandle, confDeviceID, mediaDeviceID, confParam, privateData);
         }
 
         public virtual int CtsClearConfEx(int acsHandle, int confDeviceID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsClearConfEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsClearConfEx(acsHandle, confDeviceID, privateData);
-            return result;
+            return ocx.CtsClearConfEx(acsHandle, confDeviceID, privateData);
         }
 
         public virtual int CtsPlayEx(int acsHandle, int mediaDeviceID, int playProperty, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsPlayEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsPlayEx(acsHandle, mediaDeviceID, playProperty, privateData);
-            return result;
+            return ocx.CtsPlayEx(acsHandle, mediaDeviceID, playProperty, privateData);
         }
 
         public virtual int CtsInitPlayIndexEx(int acsHandle, int mediaDeviceID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsInitPlayIndexEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsInitPlayIndexEx(acsHandle, mediaDeviceID, privateData);
-            return result;
+            return ocx.CtsInitPlayIndexEx(acsHandle, mediaDeviceID, privateData);
         }
 
         public virtual int CtsBuildPlayIndexEx(int acsHandle, int mediaDeviceID, int playProperty, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsBuildPlayIndexEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsBuildPlayIndexEx(acsHandle, mediaDeviceID, playProperty, privateData);
-            return result;
+            return ocx.CtsBuildPlayIndexEx(acsHandle, mediaDeviceID, playProperty, privateData);
         }
 
         public virtual int CtsControlPlayEx(int acsHandle, int mediaDeviceID, int controlPlay, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsControlPlayEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsControlPlayEx(acsHandle, mediaDeviceID, controlPlay, privateData);
-            return result;
+            return ocx.CtsControlPlayEx(acsHandle, mediaDeviceID, controlPlay, privateData);
         }
 
         public virtual int CtsRecordEx(int acsHandle, int mediaDeviceID, int recordProperty, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsRecordEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsRecordEx(acsHandle, mediaDeviceID, recordProperty, privateData);
-            return result;
+            return ocx.CtsRecordEx(acsHandle, mediaDeviceID, recordProperty, privateData);
         }
 
         public virtual int CtsControlRecordEx(int acsHandle, int mediaDeviceID, int controlRecord, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsControlRecordEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsControlRecordEx(acsHandle, mediaDeviceID, controlRecord, privateData);
-            return result;
+            return ocx.CtsControlRecordEx(acsHandle, mediaDeviceID, controlRecord, privateData);
         }
 
         /// <summary>
@@ -477,40 +433,35 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSendFaxEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSendFaxEx(acsHandle, faxDeviceID, mediaDeviceID, s8TiffFile, s8LocalID, privateData);
-            return result;
+            return ocx.CtsSendFaxEx(acsHandle, faxDeviceID, mediaDeviceID, s8TiffFile, s8LocalID, privateData);
         }
 
         public virtual int CtsStopSendFaxEx(int acsHandle, int faxDeviceID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsStopSendFaxEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsStopSendFaxEx(acsHandle, faxDeviceID, privateData);
-            return result;
+            return ocx.CtsStopSendFaxEx(acsHandle, faxDeviceID, privateData);
         }
 
         public virtual int CtsReceiveFaxEx(int acsHandle, int faxDeviceID, int mediaDeviceID, int s8TiffFile, int s8LocalID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsReceiveFaxEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsReceiveFaxEx(acsHandle, faxDeviceID, mediaDeviceID, s8TiffFile, s8LocalID, privateData);
-            return result;
+            return ocx.CtsReceiveFaxEx(acsHandle, faxDeviceID, mediaDeviceID, s8TiffFile, s8LocalID, privateData);
         }
 
         public virtual int CtsStopReceiveFaxEx(int acsHandle, int faxDeviceID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsStopReceiveFaxEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsStopReceiveFaxEx(acsHandle, faxDeviceID, privateData);
-            return result;
+            return ocx.CtsStopReceiveFaxEx(acsHandle, faxDeviceID, privateData);
         }
 
         public virtual int CtsChangeMonitorFilterEx(int acsHandle, int deviceID, int monitorFilter, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsChangeMonitorFilterEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsChangeMonitorFilterEx(acsHandle, deviceID, monitorFilter, privateData);
-            return result;
+            return ocx.CtsChangeMonitorFilterEx(acsHandle, deviceID, monitorFilter, privateData);
         }
 
         /// <summary>
@@ -522,8 +473,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSendIODataEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSendIODataEx(acsHandle, deviceID, u16IoType, u16IoDataLen, ioData);
-            return result;
+            return ocx.CtsSendIODataEx(acsHandle, deviceID, u16IoType, u16IoDataLen, ioData);
         }
 
         /// <summary>
@@ -534,96 +484,84 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSendSignalMsgEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSendSignalMsgEx(acsHandle, deviceID, u16SignalMsgType);
-            return result;
+            return ocx.CtsSendSignalMsgEx(acsHandle, deviceID, u16SignalMsgType);
         }
 
         public virtual int AcsOpenStreamExtEx(int acsHandle, int serverID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsOpenStreamExtEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsOpenStreamExtEx(acsHandle, serverID, privateData);
-            return result;
+            return ocx.AcsOpenStreamExtEx(acsHandle, serverID, privateData);
         }
 
         public virtual int AcsCloseStreamExtEx(int acsHandle, int serverID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsCloseStreamExtEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsCloseStreamExtEx(acsHandle, serverID, privateData);
-            return result;
+            return ocx.AcsCloseStreamExtEx(acsHandle, serverID, privateData);
         }
 
         public virtual int CtsPlayCSPEx(int acsHandle, int mediaDeviceID, int cspPlayProperty, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsPlayCSPEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsPlayCSPEx(acsHandle, mediaDeviceID, cspPlayProperty, privateData);
-            return result;
+            return ocx.CtsPlayCSPEx(acsHandle, mediaDeviceID, cspPlayProperty, privateData);
         }
 
         public virtual int CtsSendCSPDataEx(int acsHandle, int mediaDeviceID, int cspDataInfo, int cspData, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSendCSPDataEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSendCSPDataEx(acsHandle, mediaDeviceID, cspDataInfo, cspData, privateData);
-            return result;
+            return ocx.CtsSendCSPDataEx(acsHandle, mediaDeviceID, cspDataInfo, cspData, privateData);
         }
 
         public virtual int CtsControlPlayCSPEx(int acsHandle, int mediaDeviceID, int controlPlay, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsControlPlayCSPEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsControlPlayCSPEx(acsHandle, mediaDeviceID, controlPlay, privateData);
-            return result;
+            return ocx.CtsControlPlayCSPEx(acsHandle, mediaDeviceID, controlPlay, privateData);
         }
 
         public virtual int CtsRecordCSPEx(int acsHandle, int mediaDeviceID, int recCSPProperty, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsRecordCSPEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsRecordCSPEx(acsHandle, mediaDeviceID, recCSPProperty, privateData);
-            return result;
+            return ocx.CtsRecordCSPEx(acsHandle, mediaDeviceID, recCSPProperty, privateData);
         }
 
         public virtual int CtsControlRecordCSPEx(int acsHandle, int mediaDeviceID, int controlRecord, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsControlRecordCSPEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsControlRecordCSPEx(acsHandle, mediaDeviceID, controlRecord, privateData);
-            return result;
+            return ocx.CtsControlRecordCSPEx(acsHandle, mediaDeviceID, controlRecord, privateData);
         }
 
         public virtual int Cts3gppPlayEx(int acsHandle, int mediaDeviceID, int playProperty, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Cts3gppPlayEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.Cts3gppPlayEx(acsHandle, mediaDeviceID, playProperty, privateData);
-            return result;
+            return ocx.Cts3gppPlayEx(acsHandle, mediaDeviceID, playProperty, privateData);
         }
 
         public virtual int CtsControl3gppPlayEx(int acsHandle, int mediaDeviceID, int controlPlay, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsControl3gppPlayEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsControl3gppPlayEx(acsHandle, mediaDeviceID, controlPlay, privateData);
-            return result;
+            return ocx.CtsControl3gppPlayEx(acsHandle, mediaDeviceID, controlPlay, privateData);
         }
 
         public virtual int Cts3gppRecordEx(int acsHandle, int mediaDeviceID, int recordProperty, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Cts3gppRecordEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.Cts3gppRecordEx(acsHandle, mediaDeviceID, recordProperty, privateData);
-            return result;
+            return ocx.Cts3gppRecordEx(acsHandle, mediaDeviceID, recordProperty, privateData);
         }
 
         public virtual int CtsControl3gppRecordEx(int acsHandle, int mediaDeviceID, int controlRecord, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsControl3gppRecordEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsControl3gppRecordEx(acsHandle, mediaDeviceID, controlRecord, privateData);
-            return result;
+            return ocx.CtsControl3gppRecordEx(acsHandle, mediaDeviceID, controlRecord, privateData);
         }
 
         /// <summary>
@@ -633,24 +571,21 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsDllInitEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsDllInitEx();
-            return result;
+            return ocx.AcsDllInitEx();
         }
 
         public virtual int AcsDllLUnInitEx() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsDllLUnInitEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsDllLUnInitEx();
-            return result;
+            return ocx.AcsDllLUnInitEx();
         }
 
         public virtual int CtsChangeMonitorFilter(int acsHandle, ref int deviceID, int monitorFilter, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsChangeMonitorFilter", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsChangeMonitorFilter(acsHandle, ref deviceID, monitorFilter, ref privateData);
-            return result;
+            return ocx.CtsChangeMonitorFilter(acsHandle, ref deviceID, monitorFilter, ref privateData);
         }
 
         /// <summary>
@@ -661,8 +596,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSendIOData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSendIOData(acsHandle, ref deviceID, u16IoType, u16IoDataLen, ref ioData);
-            return result;
+            return ocx.CtsSendIOData(acsHandle, ref deviceID, u16IoType, u16IoDataLen, ref ioData);
         }
 
         /// <summary>
@@ -673,8 +607,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSendSignalMsg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSendSignalMsg(acsHandle, ref deviceID, u16SignalMsgType);
-            return result;
+            return ocx.CtsSendSignalMsg(acsHandle, ref deviceID, u16SignalMsgType);
         }
 
         /// <summary>
@@ -685,88 +618,77 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsOpenStreamExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsOpenStreamExt(acsHandle, ref serverID, ref privateData);
-            return result;
+            return ocx.AcsOpenStreamExt(acsHandle, ref serverID, ref privateData);
         }
 
         public virtual int AcsCloseStreamExt(int acsHandle, ref int serverID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsCloseStreamExt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsCloseStreamExt(acsHandle, ref serverID, ref privateData);
-            return result;
+            return ocx.AcsCloseStreamExt(acsHandle, ref serverID, ref privateData);
         }
 
         public virtual int CtsPlayCSP(int acsHandle, ref int mediaDeviceID, ref int cspPlayProperty, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsPlayCSP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsPlayCSP(acsHandle, ref mediaDeviceID, ref cspPlayProperty, ref privateData);
-            return result;
+            return ocx.CtsPlayCSP(acsHandle, ref mediaDeviceID, ref cspPlayProperty, ref privateData);
         }
 
         public virtual int CtsSendCSPData(int acsHandle, ref int mediaDeviceID, ref int cspDataInfo, ref int cspData, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSendCSPData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSendCSPData(acsHandle, ref mediaDeviceID, ref cspDataInfo, ref cspData, ref privateData);
-            return result;
+            return ocx.CtsSendCSPData(acsHandle, ref mediaDeviceID, ref cspDataInfo, ref cspData, ref privateData);
         }
 
         public virtual int CtsControlPlayCSP(int acsHandle, ref int mediaDeviceID, ref int controlPlay, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsControlPlayCSP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsControlPlayCSP(acsHandle, ref mediaDeviceID, ref controlPlay, ref privateData);
-            return result;
+            return ocx.CtsControlPlayCSP(acsHandle, ref mediaDeviceID, ref controlPlay, ref privateData);
         }
 
         public virtual int CtsRecordCSP(int acsHandle, ref int mediaDeviceID, ref int recCSPProperty, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsRecordCSP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsRecordCSP(acsHandle, ref mediaDeviceID, ref recCSPProperty, ref privateData);
-            return result;
+            return ocx.CtsRecordCSP(acsHandle, ref mediaDeviceID, ref recCSPProperty, ref privateData);
         }
 
         public virtual int CtsControlRecordCSP(int acsHandle, ref int mediaDeviceID, ref int controlRecord, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsControlRecordCSP", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsControlRecordCSP(acsHandle, ref mediaDeviceID, ref controlRecord, ref privateData);
-            return result;
+            return ocx.CtsControlRecordCSP(acsHandle, ref mediaDeviceID, ref controlRecord, ref privateData);
         }
 
         public virtual int Cts3gppPlay(int acsHandle, ref int mediaDeviceID, ref int playProperty, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Cts3gppPlay", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.Cts3gppPlay(acsHandle, ref mediaDeviceID, ref playProperty, ref privateData);
-            return result;
+            return ocx.Cts3gppPlay(acsHandle, ref mediaDeviceID, ref playProperty, ref privateData);
         }
 
         public virtual int CtsControl3gppPlay(int acsHandle, ref int mediaDeviceID, ref int controlPlay, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsControl3gppPlay", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsControl3gppPlay(acsHandle, ref mediaDeviceID, ref controlPlay, ref privateData);
-            return result;
+            return ocx.CtsControl3gppPlay(acsHandle, ref mediaDeviceID, ref controlPlay, ref privateData);
         }
 
         public virtual int Cts3gppRecord(int acsHandle, ref int mediaDeviceID, ref int recordProperty, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Cts3gppRecord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.Cts3gppRecord(acsHandle, ref mediaDeviceID, ref recordProperty, ref privateData);
-            return result;
+            return ocx.Cts3gppRecord(acsHandle, ref mediaDeviceID, ref recordProperty, ref privateData);
         }
 
         public virtual int CtsControl3gppRecord(int acsHandle, ref int mediaDeviceID, ref int controlRecord, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsControl3gppRecord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsControl3gppRecord(acsHandle, ref mediaDeviceID, ref controlRecord, ref privateData);
-            return result;
+            return ocx.CtsControl3gppRecord(acsHandle, ref mediaDeviceID, ref controlRecord, ref privateData);
         }
 
         /// <summary>
@@ -776,16 +698,14 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsDllInit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsDllInit();
-            return result;
+            return ocx.AcsDllInit();
         }
 
         public virtual int AcsDllLUnInit() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsDllLUnInit", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsDllLUnInit();
-            return result;
+            return ocx.AcsDllLUnInit();
         }
 
         /// <summary>
@@ -796,16 +716,14 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsOpenStreamEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsOpenStreamEx(acsHandle, serverID, u8AppID, u32SendQSize, u32RecvQSize, s32DebugOn, privateData);
-            return result;
+            return ocx.AcsOpenStreamEx(acsHandle, serverID, u8AppID, u32SendQSize, u32RecvQSize, s32DebugOn, privateData);
         }
 
         public virtual int AcsCloseStreamEx(int acsHandle, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsCloseStreamEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsCloseStreamEx(acsHandle, privateData);
-            return result;
+            return ocx.AcsCloseStreamEx(acsHandle, privateData);
         }
 
         /// <summary>
@@ -815,16 +733,14 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsSetESREx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsSetESREx(acsHandle, esr, esrParam, notifyAll);
-            return result;
+            return ocx.AcsSetESREx(acsHandle, esr, esrParam, notifyAll);
         }
 
         public virtual int AcsGetDeviceListEx(int acsHandle, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsGetDeviceListEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsGetDeviceListEx(acsHandle, privateData);
-            return result;
+            return ocx.AcsGetDeviceListEx(acsHandle, privateData);
         }
 
         /// <summary>
@@ -834,32 +750,28 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsSetTimerEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsSetTimerEx(acsHandle, u32Elapse);
-            return result;
+            return ocx.AcsSetTimerEx(acsHandle, u32Elapse);
         }
 
         public virtual int CtsOpenDeviceEx(int acsHandle, int deviceID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsOpenDeviceEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsOpenDeviceEx(acsHandle, deviceID, privateData);
-            return result;
+            return ocx.CtsOpenDeviceEx(acsHandle, deviceID, privateData);
         }
 
         public virtual int CtsCloseDeviceEx(int acsHandle, int deviceID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsCloseDeviceEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsCloseDeviceEx(acsHandle, deviceID, privateData);
-            return result;
+            return ocx.CtsCloseDeviceEx(acsHandle, deviceID, privateData);
         }
 
         public virtual int CtsResetDeviceEx(int acsHandle, int deviceID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsResetDeviceEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsResetDeviceEx(acsHandle, deviceID, privateData);
-            return result;
+            return ocx.CtsResetDeviceEx(acsHandle, deviceID, privateData);
         }
 
         /// <summary>
@@ -869,24 +781,21 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSetDevTimerEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSetDevTimerEx(acsHandle, deviceID, u32Elapse);
-            return result;
+            return ocx.CtsSetDevTimerEx(acsHandle, deviceID, u32Elapse);
         }
 
         public virtual int CtsGetDevStateEx(int acsHandle, int deviceID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsGetDevStateEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsGetDevStateEx(acsHandle, deviceID, privateData);
-            return result;
+            return ocx.CtsGetDevStateEx(acsHandle, deviceID, privateData);
         }
 
         public virtual int CtsSetDevGroupEx(int acsHandle, int deviceID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSetDevGroupEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSetDevGroupEx(acsHandle, deviceID, privateData);
-            return result;
+            return ocx.CtsSetDevGroupEx(acsHandle, deviceID, privateData);
         }
 
         /// <summary>
@@ -896,8 +805,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsMakeCallOutEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsMakeCallOutEx(acsHandle, deviceID, callingID, calledID, privateData);
-            return result;
+            return ocx.CtsMakeCallOutEx(acsHandle, deviceID, callingID, calledID, privateData);
         }
 
         /// <summary>
@@ -909,8 +817,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSetParamEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSetParamEx(acsHandle, deviceID, u16ParamCmdType, u16ParamDataSize, paramData);
-            return result;
+            return ocx.CtsSetParamEx(acsHandle, deviceID, u16ParamCmdType, u16ParamDataSize, paramData);
         }
 
         /// <summary>
@@ -921,24 +828,21 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsGetParamEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsGetParamEx(acsHandle, deviceID, u16ParamCmdType, u16ParamDataSize, paramData);
-            return result;
+            return ocx.CtsGetParamEx(acsHandle, deviceID, u16ParamCmdType, u16ParamDataSize, paramData);
         }
 
         public virtual int CtsAlertCallEx(int acsHandle, int deviceID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsAlertCallEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsAlertCallEx(acsHandle, deviceID, privateData);
-            return result;
+            return ocx.CtsAlertCallEx(acsHandle, deviceID, privateData);
         }
 
         public virtual int CtsAnswerCallInEx(int acsHandle, int deviceID, int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsAnswerCallInEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsAnswerCallInEx(acsHandle, deviceID, privateData);
-            return result;
+            return ocx.CtsAnswerCallInEx(acsHandle, deviceID, privateData);
         }
 
         /// <summary>
@@ -950,8 +854,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsOpenStream", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsOpenStream(ref acsHandle, ref serverID, u8AppID, u32SendQSize, u32RecvQSize, s32DebugOn, ref privateData);
-            return result;
+            return ocx.AcsOpenStream(ref acsHandle, ref serverID, u8AppID, u32SendQSize, u32RecvQSize, s32DebugOn, ref privateData);
         }
 
         /// <summary>
@@ -962,8 +865,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsCloseStream", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsCloseStream(acsHandle, ref privateData);
-            return result;
+            return ocx.AcsCloseStream(acsHandle, ref privateData);
         }
 
         /// <summary>
@@ -974,48 +876,42 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsSetESR", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsSetESR(acsHandle, ref esr, esrParam, notifyAll);
-            return result;
+            return ocx.AcsSetESR(acsHandle, ref esr, esrParam, notifyAll);
         }
 
         public virtual int AcsGetDeviceList(int acsHandle, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsGetDeviceList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsGetDeviceList(acsHandle, ref privateData);
-            return result;
+            return ocx.AcsGetDeviceList(acsHandle, ref privateData);
         }
 
         public virtual int AcsSetTimer(int acsHandle, int u32Elapse) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AcsSetTimer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.AcsSetTimer(acsHandle, u32Elapse);
-            return result;
+            return ocx.AcsSetTimer(acsHandle, u32Elapse);
         }
 
         public virtual int CtsOpenDevice(int acsHandle, ref int deviceID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsOpenDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsOpenDevice(acsHandle, ref deviceID, ref privateData);
-            return result;
+            return ocx.CtsOpenDevice(acsHandle, ref deviceID, ref privateData);
         }
 
         public virtual int CtsCloseDevice(int acsHandle, ref int deviceID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsCloseDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsCloseDevice(acsHandle, ref deviceID, ref privateData);
-            return result;
+            return ocx.CtsCloseDevice(acsHandle, ref deviceID, ref privateData);
         }
 
         public virtual int CtsResetDevice(int acsHandle, ref int deviceID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsResetDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsResetDevice(acsHandle, ref deviceID, ref privateData);
-            return result;
+            return ocx.CtsResetDevice(acsHandle, ref deviceID, ref privateData);
         }
 
         /// <summary>
@@ -1025,24 +921,21 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSetDevTimer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSetDevTimer(acsHandle, ref deviceID, u32Elapse);
-            return result;
+            return ocx.CtsSetDevTimer(acsHandle, ref deviceID, u32Elapse);
         }
 
         public virtual int CtsGetDevState(int acsHandle, ref int deviceID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsGetDevState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsGetDevState(acsHandle, ref deviceID, ref privateData);
-            return result;
+            return ocx.CtsGetDevState(acsHandle, ref deviceID, ref privateData);
         }
 
         public virtual int CtsSetDevGroup(int acsHandle, ref int deviceID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSetDevGroup", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSetDevGroup(acsHandle, ref deviceID, ref privateData);
-            return result;
+            return ocx.CtsSetDevGroup(acsHandle, ref deviceID, ref privateData);
         }
 
         /// <summary>
@@ -1053,8 +946,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsMakeCallOut", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsMakeCallOut(acsHandle, ref deviceID, callingID, calledID, ref privateData);
-            return result;
+            return ocx.CtsMakeCallOut(acsHandle, ref deviceID, callingID, calledID, ref privateData);
         }
 
         /// <summary>
@@ -1065,8 +957,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSetParam", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSetParam(acsHandle, ref deviceID, u16ParamCmdType, u16ParamDataSize, ref paramData);
-            return result;
+            return ocx.CtsSetParam(acsHandle, ref deviceID, u16ParamCmdType, u16ParamDataSize, ref paramData);
         }
 
         /// <summary>
@@ -1077,24 +968,21 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsGetParam", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsGetParam(acsHandle, ref deviceID, u16ParamCmdType, u16ParamDataSize, ref paramData);
-            return result;
+            return ocx.CtsGetParam(acsHandle, ref deviceID, u16ParamCmdType, u16ParamDataSize, ref paramData);
         }
 
         public virtual int CtsAlertCall(int acsHandle, ref int deviceID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsAlertCall", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsAlertCall(acsHandle, ref deviceID, ref privateData);
-            return result;
+            return ocx.CtsAlertCall(acsHandle, ref deviceID, ref privateData);
         }
 
         public virtual int CtsAnswerCallIn(int acsHandle, ref int deviceID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsAnswerCallIn", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsAnswerCallIn(acsHandle, ref deviceID, ref privateData);
-            return result;
+            return ocx.CtsAnswerCallIn(acsHandle, ref deviceID, ref privateData);
         }
 
         /// <summary>
@@ -1104,16 +992,14 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsLinkDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsLinkDevice(acsHandle, ref srcDeviceID, ref destDeviceID, ref privateData);
-            return result;
+            return ocx.CtsLinkDevice(acsHandle, ref srcDeviceID, ref destDeviceID, ref privateData);
         }
 
         public virtual int CtsUnlinkDevice(int acsHandle, ref int srcDeviceID, ref int destDeviceID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsUnlinkDevice", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsUnlinkDevice(acsHandle, ref srcDeviceID, ref destDeviceID, ref privateData);
-            return result;
+            return ocx.CtsUnlinkDevice(acsHandle, ref srcDeviceID, ref destDeviceID, ref privateData);
         }
 
         /// <summary>
@@ -1123,8 +1009,7 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsClearCall", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsClearCall(acsHandle, ref deviceID, s32ClearCause, ref privateData);
-            return result;
+            return ocx.CtsClearCall(acsHandle, ref deviceID, s32ClearCause, ref privateData);
         }
 
         /// <summary>
@@ -1135,72 +1020,63 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsJoinToConf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsJoinToConf(acsHandle, ref confDeviceID, ref mediaDeviceID, ref confParam, ref privateData);
-            return result;
+            return ocx.CtsJoinToConf(acsHandle, ref confDeviceID, ref mediaDeviceID, ref confParam, ref privateData);
         }
 
         public virtual int CtsLeaveFromConf(int acsHandle, ref int confDeviceID, ref int mediaDeviceID, ref int confParam, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsLeaveFromConf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsLeaveFromConf(acsHandle, ref confDeviceID, ref mediaDeviceID, ref confParam, ref privateData);
-            return result;
+            return ocx.CtsLeaveFromConf(acsHandle, ref confDeviceID, ref mediaDeviceID, ref confParam, ref privateData);
         }
 
         public virtual int CtsClearConf(int acsHandle, ref int confDeviceID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsClearConf", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsClearConf(acsHandle, ref confDeviceID, ref privateData);
-            return result;
+            return ocx.CtsClearConf(acsHandle, ref confDeviceID, ref privateData);
         }
 
         public virtual int CtsPlay(int acsHandle, ref int mediaDeviceID, ref int playProperty, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsPlay", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsPlay(acsHandle, ref mediaDeviceID, ref playProperty, ref privateData);
-            return result;
+            return ocx.CtsPlay(acsHandle, ref mediaDeviceID, ref playProperty, ref privateData);
         }
 
         public virtual int CtsInitPlayIndex(int acsHandle, ref int mediaDeviceID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsInitPlayIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsInitPlayIndex(acsHandle, ref mediaDeviceID, ref privateData);
-            return result;
+            return ocx.CtsInitPlayIndex(acsHandle, ref mediaDeviceID, ref privateData);
         }
 
         public virtual int CtsBuildPlayIndex(int acsHandle, ref int mediaDeviceID, ref int playProperty, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsBuildPlayIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsBuildPlayIndex(acsHandle, ref mediaDeviceID, ref playProperty, ref privateData);
-            return result;
+            return ocx.CtsBuildPlayIndex(acsHandle, ref mediaDeviceID, ref playProperty, ref privateData);
         }
 
         public virtual int CtsControlPlay(int acsHandle, ref int mediaDeviceID, ref int controlPlay, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsControlPlay", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsControlPlay(acsHandle, ref mediaDeviceID, ref controlPlay, ref privateData);
-            return result;
+            return ocx.CtsControlPlay(acsHandle, ref mediaDeviceID, ref controlPlay, ref privateData);
         }
 
         public virtual int CtsRecord(int acsHandle, ref int mediaDeviceID, ref int recordProperty, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsRecord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsRecord(acsHandle, ref mediaDeviceID, ref recordProperty, ref privateData);
-            return result;
+            return ocx.CtsRecord(acsHandle, ref mediaDeviceID, ref recordProperty, ref privateData);
         }
 
         public virtual int CtsControlRecord(int acsHandle, ref int mediaDeviceID, ref int controlRecord, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsControlRecord", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsControlRecord(acsHandle, ref mediaDeviceID, ref controlRecord, ref privateData);
-            return result;
+            return ocx.CtsControlRecord(acsHandle, ref mediaDeviceID, ref controlRecord, ref privateData);
         }
 
         /// <summary>
@@ -1211,16 +1087,14 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsSendFax", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsSendFax(acsHandle, ref faxDeviceID, ref mediaDeviceID, s8TiffFile, s8LocalID, ref privateData);
-            return result;
+            return ocx.CtsSendFax(acsHandle, ref faxDeviceID, ref mediaDeviceID, s8TiffFile, s8LocalID, ref privateData);
         }
 
         public virtual int CtsStopSendFax(int acsHandle, ref int faxDeviceID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsStopSendFax", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsStopSendFax(acsHandle, ref faxDeviceID, ref privateData);
-            return result;
+            return ocx.CtsStopSendFax(acsHandle, ref faxDeviceID, ref privateData);
         }
 
         /// <summary>
@@ -1231,16 +1105,14 @@ namespace AxCybeTro {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsReceiveFax", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsReceiveFax(acsHandle, ref faxDeviceID, ref mediaDeviceID, s8TiffFile, s8LocalID, ref privateData);
-            return result;
+            return ocx.CtsReceiveFax(acsHandle, ref faxDeviceID, ref mediaDeviceID, s8TiffFile, s8LocalID, ref privateData);
         }
 
         public virtual int CtsStopReceiveFax(int acsHandle, ref int faxDeviceID, ref int privateData) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CtsStopReceiveFax", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = ocx.CtsStopReceiveFax(acsHandle, ref faxDeviceID, ref privateData);
-            return result;
+            return ocx.CtsStopReceiveFax(acsHandle, ref faxDeviceID, ref privateData);
         }
 
         /// <summary>

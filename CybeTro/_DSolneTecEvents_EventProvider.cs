@@ -25,7 +25,6 @@ namespace CybeTro {
         /// null until this runs.
         /// </summary>
         private void Init() {
-            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             // IID of the event interface whose connection point the container is asked for.
             global::System.Guid g_IID_A = new global::System.Guid(new byte[] {
                 65,
@@ -44,8 +43,7 @@ namespace CybeTro {
                 231,
                 212,
                 193});
-            m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_A, out tmp);
-            m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            m_ConnectionPointContainer.FindConnectionPoint(ref g_IID_A, out m_ConnectionPoint);
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         public _DSolneTecEvents_EventProvider(object container) {
