@@ -111,14 +111,14 @@ namespace Valdalor.Base.WinUI
                 return;
             }
             // The reply looks like "head|3,Li|5,Wang". Entry 0 is skipped. Each later entry must
-            // be "number,name", or the conversion and ls_2[1] throw.
-            string[] ls_1 = VoiceService.NullChannel.Split(new char[] { '|' });
-            for (int i = 1; i < ls_1.Length; i++)
+            // be "number,name", or the conversion and fields[1] throw.
+            string[] entries = VoiceService.NullChannel.Split(new char[] { '|' });
+            for (int i = 1; i < entries.Length; i++)
             {
-                string[] ls_2 = ls_1[i].Split(new char[] { ',' });
+                string[] fields = entries[i].Split(new char[] { ',' });
                 DataRow dr = dt.NewRow();
-                dr["channel"] = Convert.ToInt32(ls_2[0].Trim());
-                dr["name"] = ls_2[1].ToString();
+                dr["channel"] = Convert.ToInt32(fields[0].Trim());
+                dr["name"] = fields[1];
                 dt.Rows.Add(dr);
             }
         }
@@ -130,7 +130,7 @@ namespace Valdalor.Base.WinUI
             {   
                 return;
             }
-            string ls_chanel = Convert.ToString(dr["channel"]);
+            string channel = Convert.ToString(dr["channel"]);
             
             fGetNullChannel();
             if (VoiceService.NullChannel.Equals(""))
@@ -141,17 +141,17 @@ namespace Valdalor.Base.WinUI
             }
             // The list is fetched again because the grid may be stale. The delimiters make the
             // match exact, so channel 1 does not match "|12,".
-            if (!VoiceService.NullChannel.Contains("|"+ ls_chanel + ","))
+            if (!VoiceService.NullChannel.Contains("|"+ channel + ","))
             {
-                System.Windows.Forms.MessageBox.Show("通道 "+ ls_chanel +" 已经占用，请重新选择通道", "提示");
+                System.Windows.Forms.MessageBox.Show("通道 "+ channel +" 已经占用，请重新选择通道", "提示");
                 fShowNullChannel();
                 return;
             }
 
-            VoiceService.SendToServer("CHANGECHANNEL", ls_chanel + "|" + fldGuid.ToString());
+            VoiceService.SendToServer("CHANGECHANNEL", channel + "|" + fldGuid.ToString());
 
             esLable1.Visible = true;
-            esLable1.Text = "正在转接到[" + ls_chanel + "]号座席" + dr["name"].ToString() + "接听...";
+            esLable1.Text = "正在转接到[" + channel + "]号座席" + dr["name"].ToString() + "接听...";
 
              
 
@@ -167,7 +167,7 @@ namespace Valdalor.Base.WinUI
             {
                 return;
             }
-            string ls_chanel = Convert.ToString(dr["channel"]);
+            string channel = Convert.ToString(dr["channel"]);
 
             fGetNullChannel();
             if (VoiceService.NullChannel.Equals(""))
@@ -177,9 +177,9 @@ namespace Valdalor.Base.WinUI
                 return;
             }
             // This uses the same fresh-list and exact-match check as the transfer button.
-            if (!VoiceService.NullChannel.Contains("|" + ls_chanel + ","))
+            if (!VoiceService.NullChannel.Contains("|" + channel + ","))
             {
-                System.Windows.Forms.MessageBox.Show("通道 " + ls_chanel + " 已经占用，请重新选择通道", "提示");
+                System.Windows.Forms.MessageBox.Show("通道 " + channel + " 已经占用，请重新选择通道", "提示");
                 fShowNullChannel();
                 return;
             }

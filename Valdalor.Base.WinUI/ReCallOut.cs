@@ -23,7 +23,10 @@ namespace Valdalor.Base.WinUI
         //也用来传递，是哪个录音转接的
         private Guid fldGuid;
         
-        public bool bz;
+        /// <summary>
+        /// 是否转接成功
+        /// </summary>
+        public bool IsOk;
 
         protected override void Dispose(bool disposing)
         {
@@ -151,11 +154,11 @@ namespace Valdalor.Base.WinUI
                 return;
             }
             // Mobile: 11 digits starting with 1.
-            string jiance1 = "^1[358]\\d{9}$";//手机
+            string mobilePattern = "^1[358]\\d{9}$";//手机
             // Landline: an optional 3-digit area code starting with 0 plus 8 digits, or an
             // optional 4-digit one plus 7 digits, e.g. "01012345678" or "12345678".
-            string jiance2 = @"(^(0\d{2})?\d{8}$)|(^(0\d{3})?\d{7}$)";//固定语音
-            if (!Regex.IsMatch(this.esTextEdit1.Text, jiance1) && !Regex.IsMatch(this.esTextEdit1.Text, jiance2))
+            string landlinePattern = @"(^(0\d{2})?\d{8}$)|(^(0\d{3})?\d{7}$)";//固定语音
+            if (!Regex.IsMatch(this.esTextEdit1.Text, mobilePattern) && !Regex.IsMatch(this.esTextEdit1.Text, landlinePattern))
             {
                 MessageBox.Show("请正确输入电话号码！");
                 this.esTextEdit1.Focus();
@@ -175,9 +178,9 @@ namespace Valdalor.Base.WinUI
         //退出前交互数据
         private void ReCallOut_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // bz, set from outside, decides the result the caller sees, whichever way the form was
+            // IsOk, set from outside, decides the result the caller sees, whichever way the form was
             // closed.
-            if (this.bz)
+            if (this.IsOk)
             {
                 this.DialogResult = DialogResult.OK;
             }

@@ -417,7 +417,7 @@ namespace Valdalor.Base.WinUI
             this.button2.TabIndex = 38;
             this.button2.Text = "*";
             this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.A_Click);
+            this.button2.Click += new System.EventHandler(this.Keypad_Click);
             // 
             // button1
             // 
@@ -429,7 +429,7 @@ namespace Valdalor.Base.WinUI
             this.button1.TabIndex = 37;
             this.button1.Text = "#";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.A_Click);
+            this.button1.Click += new System.EventHandler(this.Keypad_Click);
             // 
             // J
             // 
@@ -441,7 +441,7 @@ namespace Valdalor.Base.WinUI
             this.J.TabIndex = 36;
             this.J.Text = "0";
             this.J.UseVisualStyleBackColor = true;
-            this.J.Click += new System.EventHandler(this.A_Click);
+            this.J.Click += new System.EventHandler(this.Keypad_Click);
             // 
             // I
             // 
@@ -453,7 +453,7 @@ namespace Valdalor.Base.WinUI
             this.I.TabIndex = 35;
             this.I.Text = "9";
             this.I.UseVisualStyleBackColor = true;
-            this.I.Click += new System.EventHandler(this.A_Click);
+            this.I.Click += new System.EventHandler(this.Keypad_Click);
             // 
             // H
             // 
@@ -465,7 +465,7 @@ namespace Valdalor.Base.WinUI
             this.H.TabIndex = 34;
             this.H.Text = "8";
             this.H.UseVisualStyleBackColor = true;
-            this.H.Click += new System.EventHandler(this.A_Click);
+            this.H.Click += new System.EventHandler(this.Keypad_Click);
             // 
             // G
             // 
@@ -477,7 +477,7 @@ namespace Valdalor.Base.WinUI
             this.G.TabIndex = 33;
             this.G.Text = "7";
             this.G.UseVisualStyleBackColor = true;
-            this.G.Click += new System.EventHandler(this.A_Click);
+            this.G.Click += new System.EventHandler(this.Keypad_Click);
             // 
             // F
             // 
@@ -489,7 +489,7 @@ namespace Valdalor.Base.WinUI
             this.F.TabIndex = 32;
             this.F.Text = "6";
             this.F.UseVisualStyleBackColor = true;
-            this.F.Click += new System.EventHandler(this.A_Click);
+            this.F.Click += new System.EventHandler(this.Keypad_Click);
             // 
             // E
             // 
@@ -501,7 +501,7 @@ namespace Valdalor.Base.WinUI
             this.E.TabIndex = 31;
             this.E.Text = "5";
             this.E.UseVisualStyleBackColor = true;
-            this.E.Click += new System.EventHandler(this.A_Click);
+            this.E.Click += new System.EventHandler(this.Keypad_Click);
             // 
             // D
             // 
@@ -513,7 +513,7 @@ namespace Valdalor.Base.WinUI
             this.D.TabIndex = 30;
             this.D.Text = "4";
             this.D.UseVisualStyleBackColor = true;
-            this.D.Click += new System.EventHandler(this.A_Click);
+            this.D.Click += new System.EventHandler(this.Keypad_Click);
             // 
             // C
             // 
@@ -525,7 +525,7 @@ namespace Valdalor.Base.WinUI
             this.C.TabIndex = 29;
             this.C.Text = "3";
             this.C.UseVisualStyleBackColor = true;
-            this.C.Click += new System.EventHandler(this.A_Click);
+            this.C.Click += new System.EventHandler(this.Keypad_Click);
             // 
             // B
             // 
@@ -537,7 +537,7 @@ namespace Valdalor.Base.WinUI
             this.B.TabIndex = 28;
             this.B.Text = "2";
             this.B.UseVisualStyleBackColor = true;
-            this.B.Click += new System.EventHandler(this.A_Click);
+            this.B.Click += new System.EventHandler(this.Keypad_Click);
             // 
             // A
             // 
@@ -549,7 +549,7 @@ namespace Valdalor.Base.WinUI
             this.A.TabIndex = 27;
             this.A.Text = "1";
             this.A.UseVisualStyleBackColor = true;
-            this.A.Click += new System.EventHandler(this.A_Click);
+            this.A.Click += new System.EventHandler(this.Keypad_Click);
             // 
             // esButton5
             // 

@@ -330,8 +330,7 @@ namespace Valdalor.Base.WinUI
                     {
                         ///以下为连接服务器之后，服务器与客户端的通讯处理部分
                         SetThreadCtlAttHander setThread = null;
-                        int numberOfBytesRead = 0;
-                        numberOfBytesRead = mClient.GetStream().Read(mRecByte, 0, mRecByte.Length);
+                        int numberOfBytesRead = mClient.GetStream().Read(mRecByte, 0, mRecByte.Length);
                         // Read returns 0 only when the server has closed the connection.
                         if (numberOfBytesRead == 0)//服务器已断开连接
                         {
@@ -371,28 +370,28 @@ namespace Valdalor.Base.WinUI
                         }
                         else if (tokens[0] == "BUSY") //转坐席用 告诉客服被摘机不能转了 
                         {
-                            MessageBox.Show(tokens[1].ToString());
+                            MessageBox.Show(tokens[1]);
                             setThread = new SetThreadCtlAttHander(delegate { SreCallInfo.LabelVisible = false; });
                             this.Invoke(setThread);
                         }
                         else if (tokens[0] == "OUTSIDEBUSY") //外呼用 被叫占线
                         {
-                            MessageBox.Show(tokens[1].ToString());
-                            SreCallOut.bz = false;
+                            MessageBox.Show(tokens[1]);
+                            SreCallOut.IsOk = false;
                         }
                         else if (tokens[0] == "OUTSIDETRUE") //外呼 坐席成功为外呼
                         {
-                            MessageBox.Show(tokens[1].ToString());
+                            MessageBox.Show(tokens[1]);
                             setThread = new SetThreadCtlAttHander(delegate
                             {
-                                SreCallOut.bz = true;
+                                SreCallOut.IsOk = true;
                                 SreCallOut.Close();
                             });
                             this.Invoke(setThread);
                         }
                         else if (tokens[0] == "HANGRESULT") //外呼用 挂机返回的提示 HANGRESULT|-6|您已挂机！
                         {
-                            MessageBox.Show(tokens[1].ToString());
+                            MessageBox.Show(tokens[1]);
                         }
                         else if (tokens[0] == "SHOWNULL") //当没有来电号码时
                         {
@@ -426,12 +425,12 @@ namespace Valdalor.Base.WinUI
                         }
                         else if (tokens[0] == "BACK") //马上焕回状态
                         {
-                            MessageBox.Show(tokens[2].ToString());
+                            MessageBox.Show(tokens[2]);
                         }
                         else if (tokens[0] == "ERROR")
                         {
                             setThread = new SetThreadCtlAttHander(delegate {
-                                esLable4.Text = tokens[1].ToString();
+                                esLable4.Text = tokens[1];
                             });
                             this.Invoke(setThread);
                             mIsLoop = false;
@@ -494,7 +493,7 @@ namespace Valdalor.Base.WinUI
         #endregion
 
         #region 外呼按键
-        private void A_Click(object sender, EventArgs e)
+        private void Keypad_Click(object sender, EventArgs e)
         {
             System.Windows.Forms.Button btn = (System.Windows.Forms.Button)sender;
             // All twelve keypad buttons share this handler and append their own Text.

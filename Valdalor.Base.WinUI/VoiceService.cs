@@ -148,13 +148,12 @@ namespace Valdalor.Base.WinUI
 
             // The closing '|' is always present, so an empty mesg still ends the frame with an
             // empty field: "T|1001||".
-            string lblMesg = token + "|" + _MyCode + "|" + mesg + "|";
-            byte[] outString = new byte[1024];
-            outString = Encoding.UTF8.GetBytes(lblMesg.ToCharArray());
+            string frame = token + "|" + _MyCode + "|" + mesg + "|";
+            byte[] bytes = Encoding.UTF8.GetBytes(frame);
             // The length sent is the UTF-8 byte count, not the character count; each Chinese
             // character in mesg takes three bytes. Write is synchronous and holds the calling
             // thread until the bytes reach the socket.
-            _MyStrm.Write(outString, 0, outString.Length);
+            _MyStrm.Write(bytes, 0, bytes.Length);
         }
 
         static string _NullChannel = "";
