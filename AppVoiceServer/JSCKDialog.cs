@@ -26,7 +26,7 @@ namespace AppVoiceServer {
         public event EventHandler ScanOk;
 
         private void textBox1_KeyDown(object sender, KeyEventArgs e) {
-            if (e.KeyValue != 13) {
+            if (e.KeyCode != Keys.Enter) {
                 return;
             }
 
@@ -71,7 +71,7 @@ namespace AppVoiceServer {
         /// </summary>
         public bool IsCheck {
             get {
-                return !(textBox1.PasswordChar == '*');
+                return textBox1.PasswordChar != '*';
             }
             set {
                 textBox1.PasswordChar = value ? '\0' : '*';
